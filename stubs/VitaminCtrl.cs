@@ -362,15 +362,23 @@ namespace VITAMINDECODERLib
         }
 
         /// <summary>
-        /// Whether the folder is there, after creating it when asked to.
+        /// Whether the folder is there, after creating it when asked to; false when it cannot be
+        /// created.
         /// </summary>
         private static bool PrepareFolder(string path, bool bAutoCreate)
         {
-            if (bAutoCreate)
+            try
             {
-                Directory.CreateDirectory(path);
+                if (bAutoCreate)
+                {
+                    Directory.CreateDirectory(path);
+                }
+                return Directory.Exists(path);
             }
-            return Directory.Exists(path);
+            catch (Exception)
+            {
+                return false;
+            }
         }
 
         /// <summary>

@@ -230,6 +230,10 @@ public class AxVitaminCtrlTests : IDisposable
         Assert.Equal(folder, this.ctrl.DatabasePath);
         Assert.Equal(0, this.ctrl.SetLocation(folder, false));
         Assert.Equal(folder, this.ctrl.CtlLocation);
+        string file = Path.GetTempFileName();
+        Assert.NotEqual(0, this.ctrl.SetLocation(file, true));
+        Assert.Equal(folder, this.ctrl.CtlLocation);
+        File.Delete(file);
         Directory.Delete(folder);
         Assert.Equal(0, this.ctrl.RepairDatabase(folder));
         Assert.Equal(0, this.ctrl.RepairLocation(folder));
