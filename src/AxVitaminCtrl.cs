@@ -2619,7 +2619,7 @@ namespace AxVITAMINDECODERLib
 				}
 				// Color to OLE color puts red in the low byte, then green, then blue, and does not
 				// carry alpha. So Color.FromArgb(0x10, 0x20, 0x30) is sent as 0x00302010.
-				this.ocx.TitleBarColor = (System.UInt32)AxHost.GetOleColorFromColor(value);
+				this.ocx.TitleBarColor = AxHost.GetOleColorFromColor(value);
 			}
 		}
 
@@ -2645,7 +2645,7 @@ namespace AxVITAMINDECODERLib
 				}
 				// Converted on the way in just as the title bar color is. A system color such as
 				// SystemColors.Control converts to its OLE system-color value, not to fixed RGB.
-				this.ocx.TitleTextColor = (System.UInt32)AxHost.GetOleColorFromColor(value);
+				this.ocx.TitleTextColor = AxHost.GetOleColorFromColor(value);
 			}
 		}
 
